@@ -153,7 +153,7 @@ namespace App.Grpc.Protobuf.MailService.v1.DTO {
 			// recorded in the serialized bytes, or building the file descriptor throws. Adding or
 			// removing an import means regenerating both together.
 			descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-				new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, global::AMailServiceCommonV1DtosReflection.Descriptor, },
+				new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, global::App.Grpc.Protobuf.MailService.v1.DTO.AMailServiceCommonV1DtosReflection.Descriptor, },
 				new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
 					new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.MailService.v1.DTO.AddADTokenReqDto), global::App.Grpc.Protobuf.MailService.v1.DTO.AddADTokenReqDto.Parser, new[]{ "AccessToken" }, null, null, null, null),
 					new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.MailService.v1.DTO.UpdateADTokenReqDto), global::App.Grpc.Protobuf.MailService.v1.DTO.UpdateADTokenReqDto.Parser, new[]{ "Id", "AccessToken" }, null, null, null, null),
