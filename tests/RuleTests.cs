@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using App.Grpc.Protobuf.MailService.v1;
 using App.Grpc.Protobuf.MailService.v1.DTO;
