@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.MailService.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from Grpc/Protobuf/MailService/v1/DTO/OutboxV1Dtos.proto</summary>
+  /// <summary>Holder for reflection information generated from api/mailservice/v1/outbox-v1-dtos.proto</summary>
   public static partial class OutboxV1DtosReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for Grpc/Protobuf/MailService/v1/DTO/OutboxV1Dtos.proto</summary>
+    /// <summary>File descriptor for api/mailservice/v1/outbox-v1-dtos.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Other generated files that import this proto pass this property in their own dependency
       // arrays, so its value must be ready before their static constructors finish.
