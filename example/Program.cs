@@ -35,7 +35,7 @@ try
     var request = JsonParser.Default.Parse(args[2], method.InputType);
     var bytes = request.ToByteArray();
     var parsed = method.InputType.Parser.ParseFrom(bytes);
-    Console.WriteLine($"{method.FullName}");
+    Console.WriteLine(method.FullName);
     Console.WriteLine($"request: {method.InputType.ClrType.FullName} ({bytes.Length} bytes) {JsonFormatter.Default.Format(parsed)}");
     Console.WriteLine($"reply:   {method.OutputType.ClrType.FullName}");
     return 0;
